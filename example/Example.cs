@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Tcp;
+
+namespace Lorroto.Tools.EasyRemoting.TestObjects
+{
+	public class Example
+	{
+		public static ServerSideCalc Host()
+		{
+			ChannelServices.RegisterChannel(new TcpChannel(8089),false);
+			RemotingServices.Marshal(new ServerSideCalc(),"Calc");
+			return (ServerSideCalc)Activator.GetObject(typeof(ServerSideCalc),"tcp://localhost:8089/Calc");
+		}
+
+		public static void Main(string[] args)
+		{
+			Console.WriteLine(Host().Addition(decimal.Parse(args[0]),decimal.Parse(args[1])));
+		}
+	}
+}
