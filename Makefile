@@ -4,11 +4,11 @@ bin/TestObjects.dll: src/*.cs
 	mkdir -p bin
 	$(M) -t:library $^
 
-bin/example.exe: example/Example.cs bin/TestObjects.dll
-	$(M) -r:bin/TestObjects.dll $<
+bin/example.exe: bin/TestObjects.dll example/Example.cs
+	$(M) -r:$^
 
-bin/test.exe: tests/*.cs bin/example.exe
-	$(M) -r:bin/TestObjects.dll -r:bin/example.exe $<
+bin/test.exe: bin/example.exe tests/*.cs
+	$(M) -r:bin/TestObjects.dll,$^
 
 test: bin/test.exe
 	mono $<

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
@@ -9,7 +10,7 @@ namespace Lorroto.Tools.EasyRemoting.TestObjects
 	{
 		public static ServerSideCalc Host()
 		{
-			ChannelServices.RegisterChannel(new TcpChannel(8089),false);
+			ChannelServices.RegisterChannel(new TcpChannel(new Hashtable{{"port",8089},{"bindTo","127.0.0.1"}},null,null),false);
 			RemotingServices.Marshal(new ServerSideCalc(),"Calc");
 			return (ServerSideCalc)Activator.GetObject(typeof(ServerSideCalc),"tcp://localhost:8089/Calc");
 		}
